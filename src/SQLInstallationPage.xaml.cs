@@ -1,7 +1,5 @@
 using System.Windows.Controls;
 using System.Windows.Input;
-using WixBootstrapperUI.Converters;
-using WixBootstrapperUI.ViewModels;
 
 namespace WixBootstrapperUI.Pages
 {

@@ -15,10 +15,10 @@ namespace WixBootstrapperUI.Pages
             InitializeComponent();
             // Called after InitializeComponent, since LicenseText is null until the XAML has been
             // loaded.
-            LicenseText_Loaded();
+            LoadLicenseText();
         }
 
-        private void LicenseText_Loaded()
+        private void LoadLicenseText()
         {
             // The resource string is turned into bytes with the system code page, so the RTF text
             // must match it.
